@@ -18,7 +18,7 @@ namespace BetBeckSetup
         String FileName = "InstallFiles.zip";
         String language = "ro";
         String step = "first";
-        String KittLink = "https://vendor.example/install/InstallFiles.zip";
+        String KittLink = System.Configuration.ConfigurationManager.AppSettings["KittLink"];
         String ClosingMessage="";
         String ClosingCaption="";
 
@@ -241,7 +241,7 @@ namespace BetBeckSetup
             desktopCheckBox.Checked = true;
 
            
-            targetFolder.Text = System.IO.Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System)) + "BelveRio\\BetBack\\";
+            targetFolder.Text = System.IO.Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData)) + "BelveRio\\BetBack\\";
 
 
 
