@@ -206,7 +206,7 @@ namespace BetBeckSetup
             // 
             // downloadProgressBar
             // 
-            this.downloadProgressBar.Location = new System.Drawing.Point(-4, 5);
+            this.downloadProgressBar.Location = new System.Drawing.Point(15, 153);
             this.downloadProgressBar.Name = "downloadProgressBar";
             this.downloadProgressBar.Size = new System.Drawing.Size(652, 31);
             this.downloadProgressBar.TabIndex = 39;
@@ -217,7 +217,6 @@ namespace BetBeckSetup
             this.shorcutGroupBox.Controls.Add(this.desktopCheckBox);
             this.shorcutGroupBox.Controls.Add(this.allUsersRadioButton);
             this.shorcutGroupBox.Controls.Add(this.actualUserRadioButton);
-            this.shorcutGroupBox.Controls.Add(this.downloadProgressBar);
             this.shorcutGroupBox.Location = new System.Drawing.Point(19, 148);
             this.shorcutGroupBox.Name = "shorcutGroupBox";
             this.shorcutGroupBox.Size = new System.Drawing.Size(658, 65);
@@ -354,6 +353,7 @@ namespace BetBeckSetup
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(688, 411);
+            this.Controls.Add(this.downloadProgressBar);
             this.Controls.Add(this.shorcutGroupBox);
             this.Controls.Add(this.operationTypeLabel);
             this.Controls.Add(this.CopyLabel);
