@@ -46,7 +46,7 @@ static class Wizard
     }
 
     // The next dialog that opens over the wizard (which blocks the test's thread) is handed to answer.
-    public static void WhenDialogOpens(Action<Form> answer)
+    public static IDisposable WhenDialogOpens(Action<Form> answer)
     {
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (sender, e) =>
@@ -59,5 +59,6 @@ static class Wizard
             }
         };
         timer.Start();
+        return timer;
     }
 }
