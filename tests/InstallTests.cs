@@ -67,12 +67,11 @@ public class InstallTests : IDisposable
         form.Press("SelectLanguageButton");
         form.Get<CheckBox>("AcceptLicens").CheckState = CheckState.Checked;
         form.Get<TextBox>("targetFolder").Text = folder;
-        using (var server = Serve())
+        using (Serve())
         {
             form.Press("NextButton");
             barShownWhileDownloading = form.Get<ProgressBar>("downloadProgressBar").Visible;
             Wizard.WaitFor(() => form.Get<GroupBox>("shorcutGroupBox").Visible);
-            server.Close();
         }
         return form;
     }
