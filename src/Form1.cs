@@ -365,6 +365,13 @@ namespace BetBeckSetup
 
         }
 
+        private void HttpDownloader_ErrorOccured(object sender, ErrorEventArgs e)
+        {
+            NextButton.Enabled = true;
+            cancelButton.Enabled = true;
+            MessageBox.Show(e.GetException().Message);
+        }
+
         private void folderButton_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowser = new FolderBrowserDialog();
@@ -392,6 +399,7 @@ namespace BetBeckSetup
                 httpDownloader = new HttpDownloader(KittLink, TempFolder + "\\" + FileName);
                 httpDownloader.DownloadCompleted += HttpDownloader_DownloadCompleted;
                 httpDownloader.ProgressChanged += HttpDownloader_ProgressChanged;
+                httpDownloader.ErrorOccured += HttpDownloader_ErrorOccured;
                 httpDownloader.Start();
             }
 
@@ -506,6 +514,17 @@ namespace BetBeckSetup
 
         private void extractFile_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.Invoke((MethodInvoker)(() =>
+                {
+                    NextButton.Enabled = true;
+                    cancelButton.Enabled = true;
+                    MessageBox.Show(e.Error.Message);
+                }));
+                return;
+            }
+
             this.Invoke((MethodInvoker)(() =>
             {
                 NextButton.Enabled = true;

@@ -1,5 +1,6 @@
 // Stand-in for AltoHttp, the download library that NuGet does not serve: only the members that the
-// installer calls. It downloads for real over HTTP with System.Net.WebClient and reports the percent done.
+// installer calls. It downloads for real over HTTP with System.Net.WebClient, reports the percent done
+// and, when the download fails, the error.
 using System;
 using System.Net;
 
@@ -22,6 +23,7 @@ namespace AltoHttp
 
         public event EventHandler DownloadCompleted;
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+        public event EventHandler<System.IO.ErrorEventArgs> ErrorOccured;
 
         public HttpDownloader(string url, string path)
         {
@@ -38,6 +40,8 @@ namespace AltoHttp
                 client.Dispose();
                 if (e.Error == null)
                     DownloadCompleted?.Invoke(this, EventArgs.Empty);
+                else
+                    ErrorOccured?.Invoke(this, new System.IO.ErrorEventArgs(e.Error));
             };
             client.DownloadFileAsync(new Uri(url), path);
         }

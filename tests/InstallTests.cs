@@ -39,6 +39,7 @@ public class InstallTests : IDisposable
         Directory.CreateDirectory(files);
         File.WriteAllBytes(Path.Combine(files, "BetBack.exe"), exe);
         var zip = Path.Combine(work, "InstallFiles.zip");
+        File.Delete(zip);
         ZipFile.CreateFromDirectory(files, zip);
         var body = File.ReadAllBytes(zip);
 
@@ -61,18 +62,33 @@ public class InstallTests : IDisposable
         return listener;
     }
 
-    Form1 DownloadAndUnpack()
+    Form1 AtFolderStep()
     {
         var form = Wizard.Start();
         form.Press("SelectLanguageButton");
         form.Get<CheckBox>("AcceptLicens").CheckState = CheckState.Checked;
         form.Get<TextBox>("targetFolder").Text = folder;
-        using (Serve())
+        return form;
+    }
+
+    // Presses Next until the shortcut step shows, or a message is shown and answered: tells whether one was.
+    bool PressNextToDownload(Form1 form)
+    {
+        var shown = false;
+        using (Wizard.WhenDialogOpens(dialog => { shown = true; dialog.DialogResult = DialogResult.OK; }))
         {
             form.Press("NextButton");
             barShownWhileDownloading = form.Get<ProgressBar>("downloadProgressBar").Visible;
-            Wizard.WaitFor(() => form.Get<GroupBox>("shorcutGroupBox").Visible);
+            Wizard.WaitFor(() => shown || form.Get<GroupBox>("shorcutGroupBox").Visible);
         }
+        return shown;
+    }
+
+    Form1 DownloadAndUnpack()
+    {
+        var form = AtFolderStep();
+        using (Serve())
+            Assert.False(PressNextToDownload(form));
         return form;
     }
 
@@ -86,6 +102,29 @@ public class InstallTests : IDisposable
             Assert.Equal(exe, File.ReadAllBytes(Path.Combine(folder, "BetBack.exe")));
             Assert.True(form.Get<GroupBox>("licenseModuleGroupBox").Visible);
             Assert.False(form.Get<ProgressBar>("downloadProgressBar").Visible);
+            Assert.True(form.Get<Button>("NextButton").Enabled);
+            Assert.True(form.Get<Button>("cancelButton").Enabled);
+        }
+    }
+
+    [Fact]
+    public void AFailedDownloadOrUnpackIsShownAndLeavesNextAndCancelToTheUser()
+    {
+        using (var form = AtFolderStep())
+        {
+            // Nothing serves KittLink: the download fails, and Next tries it again.
+            Assert.True(PressNextToDownload(form));
+            Assert.True(form.Get<Button>("NextButton").Enabled);
+            Assert.True(form.Get<Button>("cancelButton").Enabled);
+            using (Serve())
+                Assert.False(PressNextToDownload(form));
+        }
+        using (var form = AtFolderStep())
+        {
+            // The folder already holds the files: unpacking fails and the shortcut step does not show.
+            using (Serve())
+                Assert.True(PressNextToDownload(form));
+            Assert.False(form.Get<GroupBox>("shorcutGroupBox").Visible);
             Assert.True(form.Get<Button>("NextButton").Enabled);
             Assert.True(form.Get<Button>("cancelButton").Enabled);
         }
