@@ -507,9 +507,10 @@ namespace BetBeckSetup
         private void extractFile_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             string zipPath = TempFolder + "\\" + FileName;
+            string folder = (string)this.Invoke((Func<string>)(() => targetFolder.Text));
 
-            Directory.CreateDirectory(targetFolder.Text);
-            ZipFile.ExtractToDirectory(zipPath, targetFolder.Text);
+            Directory.CreateDirectory(folder);
+            ZipFile.ExtractToDirectory(zipPath, folder);
         }
 
         private void extractFile_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
