@@ -455,7 +455,7 @@ namespace BetBeckSetup
                 shortcutLocation = System.IO.Path.Combine(startMenuPath, shortcutNameAp + ".lnk");
                 WshShell shell = new WshShell();
                 IWshRuntimeLibrary.IWshShortcut Sshortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shortcutLocation);
-                Sshortcut.IconLocation = IconForShortcutLicense;
+                Sshortcut.IconLocation = IconForShortcut;
                 Sshortcut.Description = shortcutNameAp;
                 Sshortcut.TargetPath = SourceExePath;
                 Sshortcut.Arguments = TargetExePath;
@@ -483,7 +483,7 @@ namespace BetBeckSetup
 
                 WshShell shell = new WshShell();
                 IWshRuntimeLibrary.IWshShortcut Lshortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shortcutLocation);
-                Lshortcut.IconLocation = IconForShortcut;
+                Lshortcut.IconLocation = IconForShortcutLicense;
                 Lshortcut.Description = shortcutNameLi;
                 Lshortcut.TargetPath = SourceExePath;
                 Lshortcut.Arguments = TargetExePathLicense;

@@ -146,9 +146,9 @@ public class InstallTests : IDisposable
             var desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             var startMenu = Environment.GetFolderPath(Environment.SpecialFolder.StartMenu);
             AssertShortcut(Path.Combine(desktop, "BetBack.lnk"), target, target, appIcon, "BetBack");
-            AssertShortcut(Path.Combine(startMenu, "BetBack.lnk"), target, target, licenseIcon, "BetBack");
+            AssertShortcut(Path.Combine(startMenu, "BetBack.lnk"), target, target, appIcon, "BetBack");
             AssertShortcut(Path.Combine(desktop, "Licentiere BetBack.lnk"), target, target + " license", licenseIcon, "Licentiere BetBack");
-            AssertShortcut(Path.Combine(startMenu, "Licentiere BetBack.lnk"), target, target + " license", appIcon, "Licentiere BetBack");
+            AssertShortcut(Path.Combine(startMenu, "Licentiere BetBack.lnk"), target, target + " license", licenseIcon, "Licentiere BetBack");
             Assert.True(form.Get<Button>("finalizeButton").Visible);
             Assert.True(form.Get<CheckBox>("openWebCheckBox").Visible);
             Assert.False(form.Get<Button>("NextButton").Visible);
