@@ -29,7 +29,7 @@ namespace BetBeckSetup
             this.NextButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
             this.downloadProgressBar = new System.Windows.Forms.ProgressBar();
-            this.shorcutGroupBox = new System.Windows.Forms.GroupBox();
+            this.shortcutGroupBox = new System.Windows.Forms.GroupBox();
             this.startMenuCheckBox = new System.Windows.Forms.CheckBox();
             this.desktopCheckBox = new System.Windows.Forms.CheckBox();
             this.allUsersRadioButton = new System.Windows.Forms.RadioButton();
@@ -42,7 +42,7 @@ namespace BetBeckSetup
             this.extractFile = new System.ComponentModel.BackgroundWorker();
             this.operationTypeLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.BackgroundPicture)).BeginInit();
-            this.shorcutGroupBox.SuspendLayout();
+            this.shortcutGroupBox.SuspendLayout();
             this.licenseModuleGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -211,18 +211,18 @@ namespace BetBeckSetup
             this.downloadProgressBar.Size = new System.Drawing.Size(652, 31);
             this.downloadProgressBar.TabIndex = 39;
             // 
-            // shorcutGroupBox
+            // shortcutGroupBox
             // 
-            this.shorcutGroupBox.Controls.Add(this.startMenuCheckBox);
-            this.shorcutGroupBox.Controls.Add(this.desktopCheckBox);
-            this.shorcutGroupBox.Controls.Add(this.allUsersRadioButton);
-            this.shorcutGroupBox.Controls.Add(this.actualUserRadioButton);
-            this.shorcutGroupBox.Location = new System.Drawing.Point(19, 148);
-            this.shorcutGroupBox.Name = "shorcutGroupBox";
-            this.shorcutGroupBox.Size = new System.Drawing.Size(658, 65);
-            this.shorcutGroupBox.TabIndex = 48;
-            this.shorcutGroupBox.TabStop = false;
-            this.shorcutGroupBox.Text = "Shortcut";
+            this.shortcutGroupBox.Controls.Add(this.startMenuCheckBox);
+            this.shortcutGroupBox.Controls.Add(this.desktopCheckBox);
+            this.shortcutGroupBox.Controls.Add(this.allUsersRadioButton);
+            this.shortcutGroupBox.Controls.Add(this.actualUserRadioButton);
+            this.shortcutGroupBox.Location = new System.Drawing.Point(19, 148);
+            this.shortcutGroupBox.Name = "shortcutGroupBox";
+            this.shortcutGroupBox.Size = new System.Drawing.Size(658, 65);
+            this.shortcutGroupBox.TabIndex = 48;
+            this.shortcutGroupBox.TabStop = false;
+            this.shortcutGroupBox.Text = "Shortcut";
             // 
             // startMenuCheckBox
             // 
@@ -354,7 +354,7 @@ namespace BetBeckSetup
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(688, 411);
             this.Controls.Add(this.downloadProgressBar);
-            this.Controls.Add(this.shorcutGroupBox);
+            this.Controls.Add(this.shortcutGroupBox);
             this.Controls.Add(this.operationTypeLabel);
             this.Controls.Add(this.CopyLabel);
             this.Controls.Add(this.finalizeButton);
@@ -381,8 +381,8 @@ namespace BetBeckSetup
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.Load += new System.EventHandler(this.Form1_Load);
             ((System.ComponentModel.ISupportInitialize)(this.BackgroundPicture)).EndInit();
-            this.shorcutGroupBox.ResumeLayout(false);
-            this.shorcutGroupBox.PerformLayout();
+            this.shortcutGroupBox.ResumeLayout(false);
+            this.shortcutGroupBox.PerformLayout();
             this.licenseModuleGroupBox.ResumeLayout(false);
             this.licenseModuleGroupBox.PerformLayout();
             this.ResumeLayout(false);
@@ -403,7 +403,7 @@ namespace BetBeckSetup
         private System.Windows.Forms.Button NextButton;
         private System.Windows.Forms.Button cancelButton;
         private System.Windows.Forms.ProgressBar downloadProgressBar;
-        private System.Windows.Forms.GroupBox shorcutGroupBox;
+        private System.Windows.Forms.GroupBox shortcutGroupBox;
         private System.Windows.Forms.CheckBox startMenuCheckBox;
         private System.Windows.Forms.CheckBox desktopCheckBox;
         private System.Windows.Forms.RadioButton allUsersRadioButton;

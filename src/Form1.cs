@@ -50,7 +50,7 @@ namespace BetBeckSetup
             finalizeButton.Text = "Finalizare";
             openWebCheckBox.Text = "Deschide pagina de web www.vendor.example";
             NextButton.Text = "Înainte";
-            shorcutGroupBox.Text = "Link de comandă rapidă";
+            shortcutGroupBox.Text = "Link de comandă rapidă";
             actualUserRadioButton.Text = "Doar pentru utilizatorul logat";
             allUsersRadioButton.Text = "Toți utilizatorii";
             desktopCheckBox.Text = "Desktop";
@@ -78,7 +78,7 @@ namespace BetBeckSetup
             finalizeButton.Text = "Befejez";
             openWebCheckBox.Text = "Nyissa meg a www.vendor.example weboldalt";
             NextButton.Text = "Tovább";
-            shorcutGroupBox.Text = "Parancsikonok";
+            shortcutGroupBox.Text = "Parancsikonok";
             actualUserRadioButton.Text = "Csak bejelentkezett felhasználóknak";
             allUsersRadioButton.Text = "Minden felhasználó számára";
             desktopCheckBox.Text = "Asztal";
@@ -107,7 +107,7 @@ namespace BetBeckSetup
             finalizeButton.Text = "Finish";
             openWebCheckBox.Text = "Open the www.vendor.example webpage";
             NextButton.Text = "Next";
-            shorcutGroupBox.Text = "Shortcut links";
+            shortcutGroupBox.Text = "Shortcut links";
             actualUserRadioButton.Text = "For logged in user only";
             allUsersRadioButton.Text = "All users";
             desktopCheckBox.Text = "Desktop";
@@ -173,24 +173,24 @@ namespace BetBeckSetup
             operationTypeLabel.Parent = BackgroundPicture;
             operationTypeLabel.BackColor = Color.Transparent;
 
-            shorcutGroupBox.ForeColor = Color.FromArgb(0, 143, 240);
-            shorcutGroupBox.Parent = BackgroundPicture;
-            shorcutGroupBox.BackColor = Color.Transparent;
+            shortcutGroupBox.ForeColor = Color.FromArgb(0, 143, 240);
+            shortcutGroupBox.Parent = BackgroundPicture;
+            shortcutGroupBox.BackColor = Color.Transparent;
 
             actualUserRadioButton.ForeColor = Color.FromArgb(0, 143, 240);
-            actualUserRadioButton.Parent = shorcutGroupBox;
+            actualUserRadioButton.Parent = shortcutGroupBox;
             actualUserRadioButton.BackColor = Color.Transparent;
 
             allUsersRadioButton.ForeColor = Color.FromArgb(0, 143, 240);
-            allUsersRadioButton.Parent = shorcutGroupBox;
+            allUsersRadioButton.Parent = shortcutGroupBox;
             allUsersRadioButton.BackColor = Color.Transparent;
 
             desktopCheckBox.ForeColor = Color.FromArgb(0, 143, 240);
-            desktopCheckBox.Parent = shorcutGroupBox;
+            desktopCheckBox.Parent = shortcutGroupBox;
             desktopCheckBox.BackColor = Color.Transparent;
 
             startMenuCheckBox.ForeColor = Color.FromArgb(0, 143, 240);
-            startMenuCheckBox.Parent = shorcutGroupBox;
+            startMenuCheckBox.Parent = shortcutGroupBox;
             startMenuCheckBox.BackColor = Color.Transparent;
 
             licenseModuleGroupBox.ForeColor = Color.FromArgb(0, 143, 240);
@@ -233,7 +233,7 @@ namespace BetBeckSetup
             openWebCheckBox.Visible = false;
             NextButton.Visible = false;
             downloadProgressBar.Visible = false;
-            shorcutGroupBox.Visible = false;
+            shortcutGroupBox.Visible = false;
             licenseModuleGroupBox.Visible = false;
             operationTypeLabel.Visible = false;
             startingUp = false;
@@ -344,7 +344,7 @@ namespace BetBeckSetup
                     {
                         NextButton.Enabled = true;
                         cancelButton.Enabled = true;
-                        shorcutGroupBox.Visible = true;
+                        shortcutGroupBox.Visible = true;
                         licenseModuleGroupBox.Visible = true;
                         downloadProgressBar.Visible = false;
                         operationTypeLabel.Visible = false;
@@ -407,7 +407,7 @@ namespace BetBeckSetup
             {
 
                 createshortcut();
-                shorcutGroupBox.Visible = false;
+                shortcutGroupBox.Visible = false;
                 licenseModuleGroupBox.Visible = false;
                 cancelButton.Visible = false;
                 NextButton.Visible = false;
@@ -530,7 +530,7 @@ namespace BetBeckSetup
             {
                 NextButton.Enabled = true;
                 cancelButton.Enabled = true;
-                shorcutGroupBox.Visible = true;
+                shortcutGroupBox.Visible = true;
                 licenseModuleGroupBox.Visible = true;
                 downloadProgressBar.Visible = false;
                 operationTypeLabel.Visible = false;

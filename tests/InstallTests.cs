@@ -79,7 +79,7 @@ public class InstallTests : IDisposable
         {
             form.Press("NextButton");
             barShownWhileDownloading = form.Get<ProgressBar>("downloadProgressBar").Visible;
-            Wizard.WaitFor(() => shown || form.Get<GroupBox>("shorcutGroupBox").Visible);
+            Wizard.WaitFor(() => shown || form.Get<GroupBox>("shortcutGroupBox").Visible);
         }
         return shown;
     }
@@ -124,7 +124,7 @@ public class InstallTests : IDisposable
             // The folder already holds the files: unpacking fails and the shortcut step does not show.
             using (Serve())
                 Assert.True(PressNextToDownload(form));
-            Assert.False(form.Get<GroupBox>("shorcutGroupBox").Visible);
+            Assert.False(form.Get<GroupBox>("shortcutGroupBox").Visible);
             Assert.True(form.Get<Button>("NextButton").Enabled);
             Assert.True(form.Get<Button>("cancelButton").Enabled);
         }
