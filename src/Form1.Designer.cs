@@ -21,7 +21,7 @@ namespace BetBeckSetup
             this.languageLabel = new System.Windows.Forms.Label();
             this.SelectLanguageButton = new System.Windows.Forms.Button();
             this.openWebCheckBox = new System.Windows.Forms.CheckBox();
-            this.AcceptLicens = new System.Windows.Forms.CheckBox();
+            this.AcceptLicense = new System.Windows.Forms.CheckBox();
             this.licenseButton = new System.Windows.Forms.Button();
             this.folderButton = new System.Windows.Forms.Button();
             this.targetFolder = new System.Windows.Forms.TextBox();
@@ -108,17 +108,17 @@ namespace BetBeckSetup
             this.openWebCheckBox.Text = "Deschide pagina de web portal.example";
             this.openWebCheckBox.UseVisualStyleBackColor = true;
             // 
-            // AcceptLicens
+            // AcceptLicense
             // 
-            this.AcceptLicens.AutoSize = true;
-            this.AcceptLicens.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.AcceptLicens.Location = new System.Drawing.Point(17, 328);
-            this.AcceptLicens.Name = "AcceptLicens";
-            this.AcceptLicens.Size = new System.Drawing.Size(249, 17);
-            this.AcceptLicens.TabIndex = 28;
-            this.AcceptLicens.Text = "Acceptă termenii și condițiile de licență";
-            this.AcceptLicens.UseVisualStyleBackColor = true;
-            this.AcceptLicens.CheckStateChanged += new System.EventHandler(this.AcceptLicens_CheckStateChanged);
+            this.AcceptLicense.AutoSize = true;
+            this.AcceptLicense.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.AcceptLicense.Location = new System.Drawing.Point(17, 328);
+            this.AcceptLicense.Name = "AcceptLicense";
+            this.AcceptLicense.Size = new System.Drawing.Size(249, 17);
+            this.AcceptLicense.TabIndex = 28;
+            this.AcceptLicense.Text = "Acceptă termenii și condițiile de licență";
+            this.AcceptLicense.UseVisualStyleBackColor = true;
+            this.AcceptLicense.CheckStateChanged += new System.EventHandler(this.AcceptLicense_CheckStateChanged);
             // 
             // licenseButton
             // 
@@ -365,7 +365,7 @@ namespace BetBeckSetup
             this.Controls.Add(this.targetFolder);
             this.Controls.Add(this.targetLabel);
             this.Controls.Add(this.licenseButton);
-            this.Controls.Add(this.AcceptLicens);
+            this.Controls.Add(this.AcceptLicense);
             this.Controls.Add(this.openWebCheckBox);
             this.Controls.Add(this.SelectLanguageButton);
             this.Controls.Add(this.languageLabel);
@@ -395,7 +395,7 @@ namespace BetBeckSetup
         private System.Windows.Forms.Label languageLabel;
         private System.Windows.Forms.Button SelectLanguageButton;
         private System.Windows.Forms.CheckBox openWebCheckBox;
-        private System.Windows.Forms.CheckBox AcceptLicens;
+        private System.Windows.Forms.CheckBox AcceptLicense;
         private System.Windows.Forms.Button licenseButton;
         private System.Windows.Forms.Button folderButton;
         private System.Windows.Forms.TextBox targetFolder;

@@ -44,7 +44,7 @@ namespace BetBeckSetup
 
             languageLabel.Text = "Selectare limbă";
             SelectLanguageButton.Text = " Continuă";
-            AcceptLicens.Text = "Acceptă termenii și condițiile de licență";
+            AcceptLicense.Text = "Acceptă termenii și condițiile de licență";
             licenseButton.Text = "Acord de licență";
             targetLabel.Text = "Director de instalare";
             finalizeButton.Text = "Finalizare";
@@ -72,7 +72,7 @@ namespace BetBeckSetup
 
             languageLabel.Text = "Nyelv kiválasztása";
             SelectLanguageButton.Text = " Folytatás";
-            AcceptLicens.Text = "Licenz feltételek elfogadása";
+            AcceptLicense.Text = "Licenz feltételek elfogadása";
             licenseButton.Text = "Licenz szerződés ";
             targetLabel.Text = "Installálási könyvtár";
             finalizeButton.Text = "Befejez";
@@ -101,7 +101,7 @@ namespace BetBeckSetup
 
             languageLabel.Text = "Select language";
             SelectLanguageButton.Text = " Continue";
-            AcceptLicens.Text = "Accept the license terms and conditions";
+            AcceptLicense.Text = "Accept the license terms and conditions";
             licenseButton.Text = "Licens agreement ";
             targetLabel.Text = "Install folder";
             finalizeButton.Text = "Finish";
@@ -150,9 +150,9 @@ namespace BetBeckSetup
             CopyLabel.Parent = BackgroundPicture;
             CopyLabel.BackColor = Color.Transparent;
 
-            AcceptLicens.ForeColor = Color.FromArgb(112, 44, 0);
-            AcceptLicens.Parent = BackgroundPicture;
-            AcceptLicens.BackColor = Color.Transparent;
+            AcceptLicense.ForeColor = Color.FromArgb(112, 44, 0);
+            AcceptLicense.Parent = BackgroundPicture;
+            AcceptLicense.BackColor = Color.Transparent;
 
             openWebCheckBox.ForeColor = Color.FromArgb(0, 143, 240);
             openWebCheckBox.Parent = BackgroundPicture;
@@ -225,7 +225,7 @@ namespace BetBeckSetup
             SetLanguageToRomanian();
             setComponentsColor();
 
-            AcceptLicens.Visible = false;
+            AcceptLicense.Visible = false;
             finalizeButton.Visible = false;
             targetLabel.Visible = false;
             targetFolder.Visible = false;
@@ -277,7 +277,7 @@ namespace BetBeckSetup
 
         private void checkIfLicenseAccepted()
         {
-            if (AcceptLicens.Checked)
+            if (AcceptLicense.Checked)
             {
                 NextButton.Enabled = true;
                 folderButton.Enabled = true;
@@ -302,7 +302,7 @@ namespace BetBeckSetup
             languageSelectComboBox.Visible = false;
             SelectLanguageButton.Visible = false;
             languageLabel.Visible = false;
-            AcceptLicens.Visible = true;
+            AcceptLicense.Visible = true;
             NextButton.Visible = true;
             targetFolder.Visible = true;
             targetLabel.Visible = true;
@@ -322,7 +322,7 @@ namespace BetBeckSetup
             this.Close();
         }
 
-        private void AcceptLicens_CheckStateChanged(object sender, EventArgs e)
+        private void AcceptLicense_CheckStateChanged(object sender, EventArgs e)
         {
 
             checkIfLicenseAccepted();
@@ -383,7 +383,7 @@ namespace BetBeckSetup
         {
             if (step == "first")
             {
-                AcceptLicens.Visible = false;
+                AcceptLicense.Visible = false;
                 targetFolder.Enabled = false;
                 targetLabel.Visible = false;
                 folderButton.Visible = false;

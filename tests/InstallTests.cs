@@ -66,7 +66,7 @@ public class InstallTests : IDisposable
     {
         var form = Wizard.Start();
         form.Press("SelectLanguageButton");
-        form.Get<CheckBox>("AcceptLicens").CheckState = CheckState.Checked;
+        form.Get<CheckBox>("AcceptLicense").CheckState = CheckState.Checked;
         form.Get<TextBox>("targetFolder").Text = folder;
         return form;
     }

@@ -15,7 +15,7 @@ public class LanguageAndLicenceTests
             Assert.Equal("Selectare limbă", form.Get<Label>("languageLabel").Text);
             Assert.Equal("Renunță", form.Get<Button>("cancelButton").Text);
             Assert.True(form.Get<Button>("SelectLanguageButton").Visible);
-            Assert.False(form.Get<CheckBox>("AcceptLicens").Visible);
+            Assert.False(form.Get<CheckBox>("AcceptLicense").Visible);
             Assert.False(form.Get<Button>("NextButton").Visible);
             var folder = form.Get<TextBox>("targetFolder").Text;
             Assert.True(Path.IsPathRooted(folder));
@@ -32,15 +32,15 @@ public class LanguageAndLicenceTests
         {
             form.Choose(language);
             Assert.Equal(label, form.Get<Label>("languageLabel").Text);
-            Assert.Equal(accept, form.Get<CheckBox>("AcceptLicens").Text);
+            Assert.Equal(accept, form.Get<CheckBox>("AcceptLicense").Text);
             Assert.Equal(next, form.Get<Button>("NextButton").Text);
             Assert.Equal(cancel, form.Get<Button>("cancelButton").Text);
 
             form.Press("SelectLanguageButton");
             Assert.False(form.Get<ComboBox>("languageSelectComboBox").Visible);
-            Assert.True(form.Get<CheckBox>("AcceptLicens").Visible);
+            Assert.True(form.Get<CheckBox>("AcceptLicense").Visible);
             Assert.True(form.Get<TextBox>("targetFolder").Visible);
-            Assert.Equal(accept, form.Get<CheckBox>("AcceptLicens").Text);
+            Assert.Equal(accept, form.Get<CheckBox>("AcceptLicense").Text);
         }
     }
 
@@ -50,7 +50,7 @@ public class LanguageAndLicenceTests
         using (var form = Wizard.Start())
         {
             form.Press("SelectLanguageButton");
-            var accept = form.Get<CheckBox>("AcceptLicens");
+            var accept = form.Get<CheckBox>("AcceptLicense");
             var guarded = new Control[] { form.Get<Button>("NextButton"), form.Get<Button>("folderButton"), form.Get<TextBox>("targetFolder") };
             Assert.All(guarded, control => Assert.False(control.Enabled));
 
