@@ -336,7 +336,7 @@ namespace BetBeckSetup
             // 
             this.extractFile.WorkerReportsProgress = true;
             this.extractFile.DoWork += new System.ComponentModel.DoWorkEventHandler(this.extractFile_DoWork);
-            this.extractFile.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.extractFile_ProgressChanged_1);
+            this.extractFile.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.extractFile_ProgressChanged);
             this.extractFile.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.extractFile_RunWorkerCompleted);
             // 
             // operationTypeLabel

@@ -539,7 +539,7 @@ namespace BetBeckSetup
             step = "second";
         }
 
-        private void extractFile_ProgressChanged_1(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        private void extractFile_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
         }
       
