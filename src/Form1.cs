@@ -419,7 +419,6 @@ namespace BetBeckSetup
 
         private void createshortcut()
         {
-            string SourceExePath = System.IO.Path.Combine(targetFolder.Text, "BetBack.exe");
             string TargetExePath = System.IO.Path.Combine(targetFolder.Text, "BetBack.exe");
             string TargetExePathLicense = TargetExePath + " license";
             string IconForShortcut = System.IO.Path.Combine(targetFolder.Text, "BetBack.ico");
@@ -443,7 +442,7 @@ namespace BetBeckSetup
                 IWshRuntimeLibrary.IWshShortcut Sshortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shortcutLocation);
                 Sshortcut.IconLocation = IconForShortcut;
                 Sshortcut.Description = shortcutNameAp;
-                Sshortcut.TargetPath = SourceExePath;
+                Sshortcut.TargetPath = TargetExePath;
                 Sshortcut.Arguments = TargetExePath;
                 Sshortcut.Save();
             }
@@ -457,7 +456,7 @@ namespace BetBeckSetup
                 IWshRuntimeLibrary.IWshShortcut Sshortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shortcutLocation);
                 Sshortcut.IconLocation = IconForShortcut;
                 Sshortcut.Description = shortcutNameAp;
-                Sshortcut.TargetPath = SourceExePath;
+                Sshortcut.TargetPath = TargetExePath;
                 Sshortcut.Arguments = TargetExePath;
                 Sshortcut.Save();
             }
@@ -470,7 +469,7 @@ namespace BetBeckSetup
                 IWshRuntimeLibrary.IWshShortcut Lshortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shortcutLocation);
                 Lshortcut.IconLocation = IconForShortcutLicense;
                 Lshortcut.Description = shortcutNameLi;
-                Lshortcut.TargetPath = SourceExePath;
+                Lshortcut.TargetPath = TargetExePath;
                 Lshortcut.Arguments = TargetExePathLicense;
                 Lshortcut.Save();
             }
@@ -485,7 +484,7 @@ namespace BetBeckSetup
                 IWshRuntimeLibrary.IWshShortcut Lshortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shortcutLocation);
                 Lshortcut.IconLocation = IconForShortcutLicense;
                 Lshortcut.Description = shortcutNameLi;
-                Lshortcut.TargetPath = SourceExePath;
+                Lshortcut.TargetPath = TargetExePath;
                 Lshortcut.Arguments = TargetExePathLicense;
                 Lshortcut.Save();
             }
