@@ -236,7 +236,6 @@ namespace BetBeckSetup
             shortcutGroupBox.Visible = false;
             licenseModuleGroupBox.Visible = false;
             operationTypeLabel.Visible = false;
-            startingUp = false;
             allUsersRadioButton.Checked = true;
             desktopCheckBox.Checked = true;
 
@@ -393,7 +392,6 @@ namespace BetBeckSetup
                 cancelButton.Enabled = false;
                 targetLabel.Location = new System.Drawing.Point(371, 9);
                 targetFolder.Visible = false;
-                folderButton.Visible = false;
                 downloadProgressBar.Visible = true;
               
                 httpDownloader = new HttpDownloader(KittLink, TempFolder + "\\" + FileName);
